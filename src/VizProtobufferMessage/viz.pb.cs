@@ -4,8 +4,140 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace VizProtobufferMessage {
 
+  /// <summary>Holder for reflection information generated from viz.proto</summary>
+  public static partial class VizReflection {
+
+    /// <summary>File descriptor for viz.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static VizReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cgl2aXoucHJvdG8SFXZpelByb3RvYnVmZmVyTWVzc2FnZSLSBQoKVml6TWVz",
+            "c2FnZRraAQoWU3RhbmRhcmRDYW1lcmFTZXR0aW5ncxIWCg5zcGFjZWNyYWZ0",
+            "TmFtZRgBIAEoCRIPCgdzZXRNb2RlGAMgASgFEh4KFnNob3dIVURFbGVtZW50",
+            "c0luSW1hZ2UYBCABKAUSEwoLZmllbGRPZlZpZXcYBSABKAESEgoKYm9keVRh",
+            "cmdldBgGIAEoCRIPCgdzZXRWaWV3GAcgASgFEhYKDnBvaW50aW5nVmVjdG9y",
+            "GAggAygBEhAKCHBvc2l0aW9uGAkgAygBEhMKC2Rpc3BsYXlOYW1lGAogASgJ",
+            "GrgBChBBY3R1YXRvclNldHRpbmdzEhYKDnNwYWNlY3JhZnROYW1lGAEgASgJ",
+            "EhkKEXZpZXdUaHJ1c3RlclBhbmVsGAIgASgFEhcKD3ZpZXdUaHJ1c3RlckhV",
+            "RBgDIAEoBRITCgt2aWV3UldQYW5lbBgEIAEoBRIRCgl2aWV3UldIVUQYBSAB",
+            "KAUSGgoSc2hvd1RocnVzdGVyTGFiZWxzGAYgASgFEhQKDHNob3dSV0xhYmVs",
+            "cxgHIAEoBRqrAgoSSW5zdHJ1bWVudFNldHRpbmdzEhYKDnNwYWNlY3JhZnRO",
+            "YW1lGAEgASgJEhQKDHZpZXdDU1NQYW5lbBgCIAEoBRIXCg92aWV3Q1NTQ292",
+            "ZXJhZ2UYAyABKAUSFQoNc2hvd0NTU0xhYmVscxgEIAEoBRIYChB2aWV3Q1NT",
+            "Qm9yZXNpZ2h0GAUgASgFEh8KF3Nob3dHZW5lcmljU2Vuc29yTGFiZWxzGAYg",
+            "ASgFEh0KFXNob3dUcmFuc2NlaXZlckxhYmVscxgHIAEoBRIeChZzaG93VHJh",
+            "bnNjZWl2ZXJGcnVzdHVtGAggASgFEh8KF3Nob3dHZW5lcmljU3RvcmFnZVBh",
+            "bmVsGAkgASgFEhwKFHNob3dNdWx0aVNoYXBlTGFiZWxzGAogASgFYgZwcm90",
+            "bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::VizProtobufferMessage.VizMessage), global::VizProtobufferMessage.VizMessage.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::VizProtobufferMessage.VizMessage.Types.StandardCameraSettings), global::VizProtobufferMessage.VizMessage.Types.StandardCameraSettings.Parser, new[]{ "SpacecraftName", "SetMode", "ShowHUDElementsInImage", "FieldOfView", "BodyTarget", "SetView", "PointingVector", "Position", "DisplayName" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::VizProtobufferMessage.VizMessage.Types.ActuatorSettings), global::VizProtobufferMessage.VizMessage.Types.ActuatorSettings.Parser, new[]{ "SpacecraftName", "ViewThrusterPanel", "ViewThrusterHUD", "ViewRWPanel", "ViewRWHUD", "ShowThrusterLabels", "ShowRWLabels" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::VizProtobufferMessage.VizMessage.Types.InstrumentSettings), global::VizProtobufferMessage.VizMessage.Types.InstrumentSettings.Parser, new[]{ "SpacecraftName", "ViewCSSPanel", "ViewCSSCoverage", "ShowCSSLabels", "ViewCSSBoresight", "ShowGenericSensorLabels", "ShowTransceiverLabels", "ShowTransceiverFrustum", "ShowGenericStoragePanel", "ShowMultiShapeLabels" }, null, null, null, null)})
+          }));
+    }
+  }
+
   public sealed partial class VizMessage : pb::IMessage<VizMessage>
   {
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<VizMessage> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::VizProtobufferMessage.VizReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public VizMessage() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public VizMessage(VizMessage other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public VizMessage Clone() {
+      return new VizMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as VizMessage);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(VizMessage other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(VizMessage other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+      }
+      }
+    }
+
+    private static readonly pb::MessageParser<VizMessage> _parser = new pb::MessageParser<VizMessage>(() => new VizMessage());
+
     public static partial class Types {
     public sealed partial class StandardCameraSettings : pb::IMessage<StandardCameraSettings>
     {
@@ -29,6 +161,63 @@ namespace VizProtobufferMessage {
       private static readonly pb::FieldCodec<double> _repeated_position_codec
           = pb::FieldCodec.ForDouble(74);
 
+      private pb::UnknownFieldSet _unknownFields;
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public static pb::MessageParser<StandardCameraSettings> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::VizProtobufferMessage.VizMessage.Descriptor.NestedTypes[0]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public StandardCameraSettings() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public StandardCameraSettings(StandardCameraSettings other) : this() {
+        spacecraftName_ = other.spacecraftName_;
+        setMode_ = other.setMode_;
+        showHUDElementsInImage_ = other.showHUDElementsInImage_;
+        fieldOfView_ = other.fieldOfView_;
+        bodyTarget_ = other.bodyTarget_;
+        setView_ = other.setView_;
+        pointingVector_ = other.pointingVector_.Clone();
+        position_ = other.position_.Clone();
+        displayName_ = other.displayName_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public StandardCameraSettings Clone() {
+        return new StandardCameraSettings(this);
+      }
+
+      private string spacecraftName_ = "";
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public string SpacecraftName {
+        get { return spacecraftName_; }
+        set {
+          spacecraftName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+
+      private int setMode_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public int SetMode {
+        get { return setMode_; }
+        set {
+          setMode_ = value;
+        }
+      }
+
+      private int showHUDElementsInImage_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public int ShowHUDElementsInImage {
         get { return showHUDElementsInImage_; }
@@ -37,6 +226,7 @@ namespace VizProtobufferMessage {
         }
       }
 
+      private double fieldOfView_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public double FieldOfView {
         get { return fieldOfView_; }
@@ -45,6 +235,7 @@ namespace VizProtobufferMessage {
         }
       }
 
+      private string bodyTarget_ = "";
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public string BodyTarget {
         get { return bodyTarget_; }
@@ -55,6 +246,7 @@ namespace VizProtobufferMessage {
         }
       }
 
+      private int setView_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public int SetView {
         get { return setView_; }
@@ -63,6 +255,7 @@ namespace VizProtobufferMessage {
         }
       }
 
+      private readonly pbc::RepeatedField<double> pointingVector_ = new pbc::RepeatedField<double>();
       /// <summary>
       /// There is no setter; callers change the contents in place, and MergeFrom and parsing append
       /// to this same list.
@@ -72,11 +265,13 @@ namespace VizProtobufferMessage {
         get { return pointingVector_; }
       }
 
+      private readonly pbc::RepeatedField<double> position_ = new pbc::RepeatedField<double>();
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public pbc::RepeatedField<double> Position {
         get { return position_; }
       }
 
+      private string displayName_ = "";
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public string DisplayName {
         get { return displayName_; }
@@ -327,9 +522,9 @@ namespace VizProtobufferMessage {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pbr::MessageDescriptor Descriptor {
-        // 15 is this type's position in VizMessage's list of nested message types. Adding or
+        // 1 is this type's position in VizMessage's list of nested message types. Adding or
         // reordering nested messages in the schema shifts it.
-        get { return global::VizProtobufferMessage.VizMessage.Descriptor.NestedTypes[15]; }
+        get { return global::VizProtobufferMessage.VizMessage.Descriptor.NestedTypes[1]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -629,9 +824,9 @@ namespace VizProtobufferMessage {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pbr::MessageDescriptor Descriptor {
-        // 16 is this type's position in VizMessage's list of nested message types, and it shifts
+        // 2 is this type's position in VizMessage's list of nested message types, and it shifts
         // if nested messages are reordered in the schema.
-        get { return global::VizProtobufferMessage.VizMessage.Descriptor.NestedTypes[16]; }
+        get { return global::VizProtobufferMessage.VizMessage.Descriptor.NestedTypes[2]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -798,6 +993,208 @@ namespace VizProtobufferMessage {
         if (ShowMultiShapeLabels != other.ShowMultiShapeLabels) return false;
         return Equals(_unknownFields, other._unknownFields);
       }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (SpacecraftName.Length != 0) hash ^= SpacecraftName.GetHashCode();
+        if (ViewCSSPanel != 0) hash ^= ViewCSSPanel.GetHashCode();
+        if (ViewCSSCoverage != 0) hash ^= ViewCSSCoverage.GetHashCode();
+        if (ShowCSSLabels != 0) hash ^= ShowCSSLabels.GetHashCode();
+        if (ViewCSSBoresight != 0) hash ^= ViewCSSBoresight.GetHashCode();
+        if (ShowGenericSensorLabels != 0) hash ^= ShowGenericSensorLabels.GetHashCode();
+        if (ShowTransceiverLabels != 0) hash ^= ShowTransceiverLabels.GetHashCode();
+        if (ShowTransceiverFrustum != 0) hash ^= ShowTransceiverFrustum.GetHashCode();
+        if (ShowGenericStoragePanel != 0) hash ^= ShowGenericStoragePanel.GetHashCode();
+        if (ShowMultiShapeLabels != 0) hash ^= ShowMultiShapeLabels.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public void WriteTo(pb::CodedOutputStream output) {
+        if (SpacecraftName.Length != 0) {
+          output.WriteRawTag(10);
+          output.WriteString(SpacecraftName);
+        }
+        if (ViewCSSPanel != 0) {
+          output.WriteRawTag(16);
+          output.WriteInt32(ViewCSSPanel);
+        }
+        if (ViewCSSCoverage != 0) {
+          output.WriteRawTag(24);
+          output.WriteInt32(ViewCSSCoverage);
+        }
+        if (ShowCSSLabels != 0) {
+          output.WriteRawTag(32);
+          output.WriteInt32(ShowCSSLabels);
+        }
+        if (ViewCSSBoresight != 0) {
+          output.WriteRawTag(40);
+          output.WriteInt32(ViewCSSBoresight);
+        }
+        if (ShowGenericSensorLabels != 0) {
+          output.WriteRawTag(48);
+          output.WriteInt32(ShowGenericSensorLabels);
+        }
+        if (ShowTransceiverLabels != 0) {
+          output.WriteRawTag(56);
+          output.WriteInt32(ShowTransceiverLabels);
+        }
+        if (ShowTransceiverFrustum != 0) {
+          output.WriteRawTag(64);
+          output.WriteInt32(ShowTransceiverFrustum);
+        }
+        if (ShowGenericStoragePanel != 0) {
+          output.WriteRawTag(72);
+          output.WriteInt32(ShowGenericStoragePanel);
+        }
+        if (ShowMultiShapeLabels != 0) {
+          output.WriteRawTag(80);
+          output.WriteInt32(ShowMultiShapeLabels);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public int CalculateSize() {
+        int size = 0;
+        if (SpacecraftName.Length != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(SpacecraftName);
+        }
+        if (ViewCSSPanel != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ViewCSSPanel);
+        }
+        if (ViewCSSCoverage != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ViewCSSCoverage);
+        }
+        if (ShowCSSLabels != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowCSSLabels);
+        }
+        if (ViewCSSBoresight != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ViewCSSBoresight);
+        }
+        if (ShowGenericSensorLabels != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowGenericSensorLabels);
+        }
+        if (ShowTransceiverLabels != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowTransceiverLabels);
+        }
+        if (ShowTransceiverFrustum != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowTransceiverFrustum);
+        }
+        if (ShowGenericStoragePanel != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowGenericStoragePanel);
+        }
+        if (ShowMultiShapeLabels != 0) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(ShowMultiShapeLabels);
+        }
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public void MergeFrom(InstrumentSettings other) {
+        if (other == null) {
+          return;
+        }
+        if (other.SpacecraftName.Length != 0) {
+          SpacecraftName = other.SpacecraftName;
+        }
+        if (other.ViewCSSPanel != 0) {
+          ViewCSSPanel = other.ViewCSSPanel;
+        }
+        if (other.ViewCSSCoverage != 0) {
+          ViewCSSCoverage = other.ViewCSSCoverage;
+        }
+        if (other.ShowCSSLabels != 0) {
+          ShowCSSLabels = other.ShowCSSLabels;
+        }
+        if (other.ViewCSSBoresight != 0) {
+          ViewCSSBoresight = other.ViewCSSBoresight;
+        }
+        if (other.ShowGenericSensorLabels != 0) {
+          ShowGenericSensorLabels = other.ShowGenericSensorLabels;
+        }
+        if (other.ShowTransceiverLabels != 0) {
+          ShowTransceiverLabels = other.ShowTransceiverLabels;
+        }
+        if (other.ShowTransceiverFrustum != 0) {
+          ShowTransceiverFrustum = other.ShowTransceiverFrustum;
+        }
+        if (other.ShowGenericStoragePanel != 0) {
+          ShowGenericStoragePanel = other.ShowGenericStoragePanel;
+        }
+        if (other.ShowMultiShapeLabels != 0) {
+          ShowMultiShapeLabels = other.ShowMultiShapeLabels;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            SpacecraftName = input.ReadString();
+            break;
+          }
+          case 16: {
+            ViewCSSPanel = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            ViewCSSCoverage = input.ReadInt32();
+            break;
+          }
+          case 32: {
+            ShowCSSLabels = input.ReadInt32();
+            break;
+          }
+          case 40: {
+            ViewCSSBoresight = input.ReadInt32();
+            break;
+          }
+          case 48: {
+            ShowGenericSensorLabels = input.ReadInt32();
+            break;
+          }
+          case 56: {
+            ShowTransceiverLabels = input.ReadInt32();
+            break;
+          }
+          case 64: {
+            ShowTransceiverFrustum = input.ReadInt32();
+            break;
+          }
+          case 72: {
+            ShowGenericStoragePanel = input.ReadInt32();
+            break;
+          }
+          case 80: {
+            ShowMultiShapeLabels = input.ReadInt32();
+            break;
+          }
+        }
+        }
+      }
+
+      private static readonly pb::MessageParser<InstrumentSettings> _parser = new pb::MessageParser<InstrumentSettings>(() => new InstrumentSettings());
     }
     }
   }}
