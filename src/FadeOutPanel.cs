@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class FadeOutPanel : MonoBehaviour
 {
-    [SerializeField] private readonly int secondsToWait = 1;
+    [SerializeField] private int secondsToWait = 1;
     private void OnEnable()
     {
         // Runs on every activation, restarting the countdown.
