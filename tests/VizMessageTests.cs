@@ -8,18 +8,18 @@ using static VizProtobufferMessage.VizMessage.Types;
 public class VizMessageTests
 {
     private static StandardCameraSettings Camera() => new StandardCameraSettings {
-        SpacecraftName = "bsk-Sat", SetMode = -1, ShowHUDElementsInImage = 1, FieldOfView = 0.5,
+        SpacecraftName = "sat-1", SetMode = -1, ShowHUDElementsInImage = 1, FieldOfView = 0.5,
         BodyTarget = "earth", SetView = 2, PointingVector = { 1, 0, 0 }, Position = { 0.2, 0.1, 0.3 },
         DisplayName = "camera",
     };
 
     private static ActuatorSettings Actuator() => new ActuatorSettings {
-        SpacecraftName = "bsk-Sat", ViewThrusterPanel = 1, ViewThrusterHUD = 2, ViewRWPanel = 3,
+        SpacecraftName = "sat-1", ViewThrusterPanel = 1, ViewThrusterHUD = 2, ViewRWPanel = 3,
         ViewRWHUD = 4, ShowThrusterLabels = 5, ShowRWLabels = 6,
     };
 
     private static InstrumentSettings Instrument() => new InstrumentSettings {
-        SpacecraftName = "bsk-Sat", ViewCSSPanel = 1, ViewCSSCoverage = 2, ShowCSSLabels = 3,
+        SpacecraftName = "sat-1", ViewCSSPanel = 1, ViewCSSCoverage = 2, ShowCSSLabels = 3,
         ViewCSSBoresight = 4, ShowGenericSensorLabels = 5, ShowTransceiverLabels = 6,
         ShowTransceiverFrustum = 7, ShowGenericStoragePanel = 8, ShowMultiShapeLabels = 9,
     };
@@ -112,8 +112,8 @@ public class VizMessageTests
     [Fact]
     public void ToStringAndDescriptorsUseTheSchemaNames()
     {
-        Assert.Equal("{ \"spacecraftName\": \"bsk-Sat\", \"fieldOfView\": 0.5, \"pointingVector\": [ 1, 0 ] }",
-            new StandardCameraSettings { SpacecraftName = "bsk-Sat", FieldOfView = 0.5, PointingVector = { 1, 0 } }.ToString());
+        Assert.Equal("{ \"spacecraftName\": \"sat-1\", \"fieldOfView\": 0.5, \"pointingVector\": [ 1, 0 ] }",
+            new StandardCameraSettings { SpacecraftName = "sat-1", FieldOfView = 0.5, PointingVector = { 1, 0 } }.ToString());
         Assert.Equal("{ \"viewRWHUD\": 4 }", new ActuatorSettings { ViewRWHUD = 4 }.ToString());
         Assert.Equal("{ \"showMultiShapeLabels\": 9 }", new InstrumentSettings { ShowMultiShapeLabels = 9 }.ToString());
         Assert.Equal("vizProtobufferMessage.VizMessage.StandardCameraSettings", StandardCameraSettings.Descriptor.FullName);
